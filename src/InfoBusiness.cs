@@ -525,19 +525,23 @@ namespace WeltaNia {
 		}
 
 		public bool DeleteVideoInfo(int Id, DbAccessConnect v_DbAccessConnect) {
+			bool flag_isnew = false;
 			bool result;
 			if (v_DbAccessConnect == null) {
 				v_DbAccessConnect = new DbAccessConnect();
+				v_DbAccessConnect.OpenConnection();
+				flag_isnew = true;
 			}
 			result = false;
 			try {
-				v_DbAccessConnect.OpenConnection();
 				VideoInfoDAL.Delete(Id, v_DbAccessConnect);
 				result = true;
 			} catch {
 				result = false;
 			} finally {
-				v_DbAccessConnect.CloseConnection();
+				if (flag_isnew) {
+					v_DbAccessConnect.CloseConnection();
+				}
 			}
 			return result;
 		}

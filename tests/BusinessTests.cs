@@ -130,7 +130,9 @@ public class BusinessTests : IDisposable
         Assert.True(info.DeleteVideoInfo(first, conn));
         Assert.True(info.DeleteVideoInfo(second, null));
 
-        conn.OpenConnection();
+        // The caller's connection stays open for its next write.
+        Assert.Equal(ConnectionState.Open, conn.Connection.State);
+        Assert.True(info.AddVideoInfo(new VideoInfo { Title = "after" }, conn) > 0);
         Assert.Null(info.GetVideoInfoModel(first, conn));
         Assert.Null(info.GetVideoInfoModel(second, conn));
     }
