@@ -3,7 +3,6 @@ namespace WeltaNia {
 	using System.Data;
 	using ElteniaModel;
 	using ElteniaDAL;
-	using System.Data.SqlClient;
 
 	public class InfoBusiness {
 
