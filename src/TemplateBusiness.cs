@@ -20,22 +20,19 @@ namespace WeltaNia
         public int AddPageTemplateInfo(PageTemplateInfo model, DbAccessConnect v_DbAccessConnect)
         {
             // The returned int comes from PageTemplateInfoDAL.Add and is passed back as is.
-            int o = PageTemplateInfoDAL.Add(model, v_DbAccessConnect);
-            return o;
+            return PageTemplateInfoDAL.Add(model, v_DbAccessConnect);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool UpdatePageTemplateInfo(PageTemplateInfo model, DbAccessConnect v_DbAccessConnect)
         {
-            bool o = PageTemplateInfoDAL.Update(model, v_DbAccessConnect);
-            return o;
+            return PageTemplateInfoDAL.Update(model, v_DbAccessConnect);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool DeletePageTemplateInfo(int Id, DbAccessConnect v_DbAccessConnect)
         {
-            bool o = PageTemplateInfoDAL.Delete(Id, v_DbAccessConnect);
-            return o;
+            return PageTemplateInfoDAL.Delete(Id, v_DbAccessConnect);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -43,15 +40,13 @@ namespace WeltaNia
         {
             // Idlist goes through as a single string, with no splitting, trimming or checking of
             // the ids here.
-            bool o = PageTemplateInfoDAL.DeleteList(Idlist, v_DbAccessConnect);
-            return o;
+            return PageTemplateInfoDAL.DeleteList(Idlist, v_DbAccessConnect);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PageTemplateInfo GetPageTemplateInfoModel(int Id, DbAccessConnect v_DbAccessConnect)
         {
-            PageTemplateInfo o = PageTemplateInfoDAL.GetModel(Id, v_DbAccessConnect);
-            return o;
+            return PageTemplateInfoDAL.GetModel(Id, v_DbAccessConnect);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -59,36 +54,31 @@ namespace WeltaNia
         {
             // strWhere reaches the data layer exactly as the caller wrote it; any escaping or
             // validation must happen before this call.
-            DataSet o = PageTemplateInfoDAL.GetList(strWhere, v_DbAccessConnect);
-            return o;
+            return PageTemplateInfoDAL.GetList(strWhere, v_DbAccessConnect);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int AddTemplateInfo(TemplateInfo model, DbAccessConnect v_DbAccessConnect)
         {
-            int o = TemplateInfoDAL.Add(model, v_DbAccessConnect);
-            return o;
+            return TemplateInfoDAL.Add(model, v_DbAccessConnect);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool UpdateTemplateInfo(TemplateInfo model, DbAccessConnect v_DbAccessConnect)
         {
-            bool o = TemplateInfoDAL.Update(model, v_DbAccessConnect);
-            return o;
+            return TemplateInfoDAL.Update(model, v_DbAccessConnect);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool DeleteTemplateInfo(int Id, DbAccessConnect v_DbAccessConnect)
         {
-            bool o = TemplateInfoDAL.Delete(Id, v_DbAccessConnect);
-            return o;
+            return TemplateInfoDAL.Delete(Id, v_DbAccessConnect);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool DeleteListTemplateInfo(string Idlist, DbAccessConnect v_DbAccessConnect)
         {
-            bool o = TemplateInfoDAL.DeleteList(Idlist, v_DbAccessConnect);
-            return o;
+            return TemplateInfoDAL.DeleteList(Idlist, v_DbAccessConnect);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -96,15 +86,13 @@ namespace WeltaNia
         {
             // The model is whatever TemplateInfoDAL.GetModel returns for this Id, including its
             // result when no row matches.
-            TemplateInfo o = TemplateInfoDAL.GetModel(Id, v_DbAccessConnect);
-            return o;
+            return TemplateInfoDAL.GetModel(Id, v_DbAccessConnect);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataSet GetTemplateInfoList(string strWhere, DbAccessConnect v_DbAccessConnect)
         {
-            DataSet o = TemplateInfoDAL.GetList(strWhere, v_DbAccessConnect);
-            return o;
+            return TemplateInfoDAL.GetList(strWhere, v_DbAccessConnect);
         }
     }
 }
