@@ -25,8 +25,7 @@ namespace WeltaNia
             // Only the first table of the DataSet from the paging procedure is returned; any
             // further tables it holds are dropped. If the procedure returns no tables, Tables[0]
             // throws, so callers get an exception rather than an empty table.
-            System.Data.DataTable DataList = new BaseDAL().ExecutePageProcedure(model, v_DbAccessConnect).Tables[0];
-            return DataList;
+            return new BaseDAL().ExecutePageProcedure(model, v_DbAccessConnect).Tables[0];
         }
 
         #endregion 
