@@ -525,13 +525,12 @@ namespace WeltaNia {
 
 		public bool DeleteVideoInfo(int Id, DbAccessConnect v_DbAccessConnect) {
 			bool flag_isnew = false;
-			bool result;
+			bool result = false;
 			if (v_DbAccessConnect == null) {
 				v_DbAccessConnect = new DbAccessConnect();
 				v_DbAccessConnect.OpenConnection();
 				flag_isnew = true;
 			}
-			result = false;
 			try {
 				VideoInfoDAL.Delete(Id, v_DbAccessConnect);
 				result = true;
